@@ -1,0 +1,3 @@
+public class ProfileCommon : System.Web.Profile.ProfileBase
+{
+}
